@@ -7,61 +7,67 @@ namespace WindowsApplication1
 	{
 		private System.Drawing.Graphics g = null;
 		private System.Drawing.Graphics graphics = null;
+		private System.Drawing.Color color = System.Drawing.Color.Empty;
 
 		private void Button1_Click(object sender, EventArgs e)
 		{
 			if (RadioButton1.Checked)
 			{
-				graphics = this.CreateGraphics();
-				graphics.DrawRectangle(new System.Drawing.Pen(System.Drawing.Color.Yellow, 4), 130, 150, 100, 100);
+				color = System.Drawing.Color.Yellow;
 			}
 
 			if (RadioButton2.Checked)
 			{
-				graphics = this.CreateGraphics();
-				graphics.DrawRectangle(new System.Drawing.Pen(System.Drawing.Color.Red, 4), 130, 150, 100, 100);
+				color = System.Drawing.Color.Red;
 			}
 
 			if (RadioButton3.Checked)
 			{
-				graphics = this.CreateGraphics();
-				graphics.DrawRectangle(new System.Drawing.Pen(System.Drawing.Color.Blue, 4), 130, 150, 100, 100);
+				color = System.Drawing.Color.Blue;
 			}
 
 			if (RadioButton4.Checked)
 			{
-				graphics = this.CreateGraphics();
-				graphics.DrawRectangle(new System.Drawing.Pen(System.Drawing.Color.White, 4), 130, 150, 100, 100);
+				color = System.Drawing.Color.White;
 			}
 
 			if (RadioButton5.Checked)
 			{
-				graphics = this.CreateGraphics();
-				graphics.DrawRectangle(new System.Drawing.Pen(System.Drawing.Color.Pink, 4), 130, 150, 100, 100);
+				color = System.Drawing.Color.Pink;
 			}
 
 			if (RadioButton6.Checked)
 			{
-				graphics = this.CreateGraphics();
-				graphics.DrawRectangle(new System.Drawing.Pen(System.Drawing.Color.Green, 4), 130, 150, 100, 100);
+				color = System.Drawing.Color.Green;
 			}
 
 			if (RadioButton7.Checked)
 			{
-				graphics = this.CreateGraphics();
-				graphics.DrawRectangle(new System.Drawing.Pen(System.Drawing.Color.Aqua, 4), 130, 150, 100, 100);
+				color = System.Drawing.Color.Aqua;
 			}
 
 			if (RadioButton8.Checked)
 			{
-				graphics = this.CreateGraphics();
-				graphics.DrawRectangle(new System.Drawing.Pen(System.Drawing.Color.Orange, 4), 130, 150, 100, 100);
+				color = System.Drawing.Color.Orange;
 			}
 
 			if (RadioButton9.Checked)
 			{
-				graphics = this.CreateGraphics();
-				graphics.DrawRectangle(new System.Drawing.Pen(System.Drawing.Color.Black, 4), 130, 150, 100, 100);
+				color = System.Drawing.Color.Black;
+			}
+
+			Refresh();
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			if (color != System.Drawing.Color.Empty)
+			{
+				using (System.Drawing.Pen pen = new System.Drawing.Pen(color, 4))
+				{
+					e.Graphics.DrawRectangle(pen, 130, 150, 100, 100);
+				}
 			}
 		}
 	}
