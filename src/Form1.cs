@@ -5,8 +5,6 @@ namespace WindowsApplication1
 {
 	public partial class Form1 : Form
 	{
-		private System.Drawing.Graphics g = null;
-		private System.Drawing.Graphics graphics = null;
 		private System.Drawing.Color color = System.Drawing.Color.Empty;
 
 		private void Button1_Click(object sender, EventArgs e)
