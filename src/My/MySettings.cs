@@ -8,7 +8,7 @@ namespace WindowsApplication1.My
 
 		private static MySettings defaultInstance = (MySettings)global::System.Configuration.SettingsBase.Synchronized(new MySettings());
 
-		private static object addedHandlerLockObject = global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(new object());
+		private static object addedHandlerLockObject = new object();
 
 		[global::System.Diagnostics.DebuggerNonUserCode]
 		public MySettings()
@@ -31,20 +31,13 @@ namespace WindowsApplication1.My
 			{
 				if (!addedHandler)
 				{
-					object obj = addedHandlerLockObject;
-					global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-					global::System.Threading.Monitor.Enter(obj);
-					try
+					lock (addedHandlerLockObject)
 					{
 						if (!addedHandler)
 						{
 							MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(AutoSaveSettings);
 							addedHandler = true;
 						}
-					}
-					finally
-					{
-						global::System.Threading.Monitor.Exit(obj);
 					}
 				}
 				return defaultInstance;
